@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using BlindSoftware;
 using Xunit;
 
 namespace BlindSoftware.Tests
@@ -65,6 +64,7 @@ namespace BlindSoftware.Tests
             Assert.True(main.Join(30000), "Main did not return after Form1 closed");
             Assert.Null(error);
         }
+
         // Raises KeyPress on Form1's own text box, through the handler the designer wires to it.
         private static void Press(Form1 form, char key)
         {
